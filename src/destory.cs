@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds no members or callbacks.
+/// </summary>
+public class destory : MonoBehaviour
+{
+    }
